@@ -1,0 +1,27 @@
+using System;
+using VALRELIO.Runtime.Core.Loaders;
+using VALRELIO.Runtime.DataObject.Entity;
+using VALRELIO.Runtime.DataObject.Extensions;
+using ExtNet = Ext.Net;
+using VALRELIO.Runtime.WebUI.Controller;
+using VALRELIO.Runtime.Metadata;
+using VALRELIO.MM.Common.Controllers;
+
+namespace VALRELIO.MM.SELECT.Controllers
+{
+	/// <summary>
+	/// Lookup page for picking contracts. All behaviour comes from BaseLookupPageUIController.
+	/// </summary>
+	[Business("VALRELIO.MM.SELECT.SelectContract", MetadataRuntimeType.BrowsePage)]
+	[Version("1.0.0.0")]
+	[Generated]
+	public class SelectContractUIController : BaseLookupPageUIController
+	{
+        /// <summary>
+        /// Parameterless, so the runtime can create it from the Business registration.
+        /// </summary>
+        public SelectContractUIController()
+		{
+		}
+    }
+}

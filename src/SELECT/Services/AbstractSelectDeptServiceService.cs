@@ -1,0 +1,49 @@
+namespace VALRELIO.MM.SELECT.Services
+{
+    using VALRELIO.Runtime;
+    using VALRELIO.Runtime.Biz;
+    using VALRELIO.Runtime.Biz.Query;
+    using VALRELIO.Runtime.Biz.Service;
+    using VALRELIO.Runtime.Core.Loaders;
+    using VALRELIO.Runtime.DataService;
+    using VALRELIO.Runtime.DataService.Query;
+    using VALRELIO.Runtime.Logging;
+    
+    /// <summary>
+/// 人员选择，展开部门下的人
+/// </summary>
+[VersionAttribute("1.0.0.0")]
+[GeneratedAttribute()]
+public abstract class AbstractSelectDeptServiceService: VALRELIOService, ISelectDeptServiceService
+{
+    /// <summary>
+    /// Metadata name this service registers under; it must match the BusinessAttribute name on
+    /// SelectDeptServiceService.
+    /// </summary>
+    protected const string METADATA_NAME = "VALRELIO.MM.SELECT.SelectDeptService";
+    
+    protected override string GetMetadataName()
+    {
+        return AbstractSelectDeptServiceService.METADATA_NAME;
+    }
+    
+    /// <summary>
+    /// Explicit interface entry that forwards to the protected abstract overload, so callers reach
+    /// the subclass only through ISelectDeptServiceService.
+    /// </summary>
+    [GeneratedAttribute()]
+    string VALRELIO.MM.SELECT.Services.ISelectDeptServiceService.LoadChildDepts(string parentDeptid, int ReturnFullID)
+    {
+        string _result = this.LoadChildDepts(parentDeptid, ReturnFullID);
+        return _result;
+    }
+    
+    
+       /// <summary>
+       /// ReturnFullID equal to 1 selects the full department id for fullcode; any other value
+       /// selects the index code.
+       /// </summary>
+       [GeneratedAttribute()]
+    protected abstract string LoadChildDepts(string parentDeptid, int ReturnFullID);
+}
+}

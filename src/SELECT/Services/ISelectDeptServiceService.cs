@@ -1,0 +1,28 @@
+using System;
+using System.Web;
+using VALRELIO.Runtime.Core.Loaders;
+using VALRELIO.Runtime.Biz.Query;
+using VALRELIO.Runtime.Biz.Service;
+using VALRELIO.Runtime.Biz.Utils;
+using VALRELIO.Runtime.Biz.Context;
+using VALRELIO.Runtime.Core.Utils;
+using VALRELIO.Runtime.Biz.OpLog;
+
+namespace VALRELIO.MM.SELECT.Services
+{
+	/// <summary>
+	/// 部门选择服务
+	/// </summary>
+    [GeneratedAttribute()]
+	[Version("1.0.0.0")]
+	[Business("VALRELIO.MM.SELECT.SelectDeptService")]
+  	public interface ISelectDeptServiceService : VALRELIO.Runtime.Biz.Service.IBusinessService {
+    
+	/// <summary>
+	///加载子部门
+	/// </summary>
+	[GeneratedAttribute()][TransactionAttribute()]string LoadChildDepts(string parentDeptid , int ReturnFullID );
+        
+    }//end ISelectDeptServiceService
+    
+}//end namespace
