@@ -1,11 +1,9 @@
 using VALRELIO.Runtime.Biz.Service;
 using VALRELIO.Runtime.Biz.Query;
-using VALRELIO.Runtime.Biz.Query.SqlBuilders;
 using VALRELIO.Runtime.DataService;
 using VALRELIO.Runtime.RuleEngine;
 using VALRELIO.Runtime.DataObject;
 using VALRELIO.Runtime.Core.Loaders;
-using VALRELIO.Runtime.Core.Configuration;
 using System.Linq.Expressions;
 using VALRELIO.MM.DICT.Entities;
 using VALRELIO.MM.DICT.Services;

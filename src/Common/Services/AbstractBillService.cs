@@ -2,13 +2,11 @@ namespace VALRELIO.MM.Common.Services {
     using System.Collections.Generic;
     using VALRELIO.Org.Entities;
     using VALRELIO.Runtime.Biz.Event.Engine;
-    using VALRELIO.Runtime.Biz.Extensions;
     using VALRELIO.Runtime.Biz.Service;
     using VALRELIO.Runtime.Core.Loaders;
     using VALRELIO.Runtime.DataObject;
     using VALRELIO.Runtime.DataObject.Entity;
     using VALRELIO.Runtime.DataObject.Extensions;
-    using VALRELIO.Runtime.DataService.Query;
     using VALRELIO.MM.Common.Entities;
     
     

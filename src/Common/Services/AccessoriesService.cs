@@ -1,6 +1,5 @@
 namespace VALRELIO.MM.Common.Services {
     using VALRELIO.Org.Entities;
-    using VALRELIO.Runtime.Biz.Extensions;
     using VALRELIO.Runtime.Biz.Service;
     using VALRELIO.Runtime.Core.Loaders;
     using VALRELIO.Runtime.DataObject.Entity;

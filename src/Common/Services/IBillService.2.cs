@@ -3,11 +3,6 @@ using System.Web;
 using VALRELIO.Runtime.Core.Loaders;
 using VALRELIO.Runtime.Biz.Query;
 using VALRELIO.Runtime.Biz.Service;
-using VALRELIO.Runtime.Biz.Utils;
-using VALRELIO.Runtime.Biz.Context;
-using VALRELIO.Runtime.Core.Utils;
-using VALRELIO.Runtime.Biz.OpLog;
-using VALRELIO.Org.Common.Providers;
 using VALRELIO.MM.Common.Entities;
 
 namespace VALRELIO.MM.Common.Services

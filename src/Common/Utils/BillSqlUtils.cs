@@ -3,7 +3,6 @@ namespace VALRELIO.MM.Common.Utils {
 	using System.Collections.Generic;
 	using VALRELIO.MM.Common.Services;
 	using VALRELIO.MM.Common.Entities;
-	using VALRELIO.Org.Project.Entities;
 	using VALRELIO.Runtime.NamedSql;
 	using VALRELIO.Runtime.Biz.Query;
 	using VALRELIO.Runtime.Core.Loaders;

@@ -2,8 +2,6 @@ namespace VALRELIO.MM.Contract.Controllers {
 	using System;
 	
 	using VALRELIO.Runtime.Core.Loaders;
-	using VALRELIO.Runtime.Core.DependencyInjection;
-	using VALRELIO.Runtime.Web.Mvc;
 	using VALRELIO.Runtime.Biz.Service;
 	using VALRELIO.Runtime.WebUI.Controllers;
 	using VALRELIO.Runtime.WebUI.Direct;

@@ -8,7 +8,6 @@ namespace VALRELIO.MM.Contract.Entities
 	using VALRELIO.Runtime.DataObject;
 	using VALRELIO.Runtime.DataObject.Entity;
 	using VALRELIO.Runtime.DataObject.Extensions;
-	using VALRELIO.Runtime.DataObject.Database;
 	using VALRELIO.Runtime.DataObject.Enums;
 	
 	[BusinessAttribute(@"VALRELIO.MM.Contract.MatPurchaseContractFile", MetadataRuntimeType.Entity), Generated, Version(@"1.0.0.0"), Serializable]

@@ -2,14 +2,12 @@ namespace VALRELIO.MM.Contract.Entities {
 	using System;
 	using System.Collections.Generic;
 	
-	using VALRELIO.Runtime.Core.DependencyInjection;
 	using VALRELIO.Runtime.DataObject.Entity;
 	using VALRELIO.Runtime.DataObject.Extensions;
 	using VALRELIO.Runtime.Biz.Service;
 	using VALRELIO.Runtime.DataObject.Enums;
 	using System.Runtime.Serialization;
 	using VALRELIO.Runtime.Core.Loaders;
-	using VALRELIO.Org.Project.Entities;
 	using VALRELIO.MM.Common.Entities;
 	
 	[Serializable]

@@ -1,13 +1,9 @@
 using System;
 using VALRELIO.Runtime.Biz.Query;
-using VALRELIO.Runtime.Biz.Rule;
 using VALRELIO.Runtime.Biz.Service;
 using VALRELIO.Runtime.Core.Loaders;
 using VALRELIO.Runtime.DataObject;
-using VALRELIO.Runtime.DataObject.Convert;
 using VALRELIO.Runtime.DataObject.Entity;
-using VALRELIO.Runtime.DataObject.Schema;
-using VALRELIO.Runtime.Metadata;
 using VALRELIO.Runtime.DataObject.Extensions;
 using VALRELIO.Runtime.DataService;
 using VALRELIO.MM.Contract.Entities;

@@ -1,5 +1,4 @@
 namespace VALRELIO.MM.Contract.Services {
-	using VALRELIO.Runtime.Core.DependencyInjection;
 	using VALRELIO.Runtime.Core.Loaders;
 	using VALRELIO.Runtime.Biz.Service;
 	using VALRELIO.Runtime.Biz.Query;

@@ -7,7 +7,6 @@ namespace VALRELIO.MM.Contract.Services
     using VALRELIO.Runtime.DataObject.Entity;
     using VALRELIO.Runtime.DataObject.Enums;
     using VALRELIO.Runtime.DataService;
-	using VALRELIO.Runtime.DataObject.Database;
     using VALRELIO.MM.Contract.Entities;
 	
     /// <summary>

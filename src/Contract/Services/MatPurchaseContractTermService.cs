@@ -1,7 +1,6 @@
 using System.Linq.Expressions;
 using VALRELIO.MM.Contract.Entities;
 using VALRELIO.Runtime.Biz.Query;
-using VALRELIO.Runtime.Biz.Rule;
 using VALRELIO.Runtime.Biz.Service;
 using VALRELIO.Runtime.Core.Loaders;
 using VALRELIO.Runtime.DataObject;

@@ -3,7 +3,6 @@ using VALRELIO.MM.DICT.Entities;
 using VALRELIO.Runtime.Core.Loaders;
 using VALRELIO.Runtime.WebUI.Controllers;
 using VALRELIO.Runtime.Biz.Service;
-using VALRELIO.Runtime.DataService.Request;
 
 namespace VALRELIO.MM.DICT.Controllers
 {

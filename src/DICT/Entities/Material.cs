@@ -4,11 +4,7 @@ using System.Text;
 using System.Runtime.Serialization;
 using VALRELIO.Runtime.DataObject;
 using VALRELIO.Runtime.DataObject.Enums;
-using VALRELIO.Runtime.DataObject.Convert;
 using VALRELIO.Runtime.DataObject.Entity;
-using VALRELIO.Runtime.DataObject.Schema;
-using VALRELIO.Runtime.DataObject.Change;
-using VALRELIO.Runtime.Metadata;
 using VALRELIO.Runtime.Core.Loaders;
 using VALRELIO.Runtime.DataObject.Extensions;
 namespace VALRELIO.MM.DICT.Entities

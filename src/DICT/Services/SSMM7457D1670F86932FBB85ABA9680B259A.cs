@@ -5,30 +5,11 @@ using VALRELIO.Runtime.DataObject.Extensions;
 using VALRELIO.Runtime.Core.Loaders;
 using VALRELIO.Runtime;
 using VALRELIO.Runtime.Biz.Service.Tree;
-using VALRELIO.Runtime.PubApi.Codegen;
 using VALRELIO.Runtime.Biz.Query;
-using VALRELIO.Runtime.DataObject.XDoc;
-using VALRELIO.Runtime.Core.Converter;
 using VALRELIO.Runtime.DataObject;
 using VALRELIO.Runtime.DataObject.Entity;
 using VALRELIO.Runtime.DataService;
-using VALRELIO.Runtime.DataService.Sql;
-using VALRELIO.Runtime.Web;
-using VALRELIO.Runtime.Web.Pages;
 using VALRELIO.Runtime.WebUI;
-using VALRELIO.Runtime.WebUI.Codegen;
-using VALRELIO.Alerts.WebUI;
-using VALRELIO.Commons.WebUI;
-using VALRELIO.Form.WebUI;
-using VALRELIO.Help.WebUI;
-using VALRELIO.Org.AddIn;
-using VALRELIO.Org.Biz;
-using VALRELIO.Org.Pages;
-using VALRELIO.Org.WebUI;
-using VALRELIO.Prompt.WebUI;
-using VALRELIO.Search.WebUI;
-using VALRELIO.Workflow.API;
-using VALRELIO.Workflow.WebUI;
 using VALRELIO.MM.DICT.Entities;
 using VALRELIO.MM.DICT.Utils;
 
@@ -343,9 +324,7 @@ using System;
 using System.Data;
 using System.Text;
 using VALRELIO.Runtime.WebUI;
-using VALRELIO.Commons;
 using VALRELIO.Runtime.NamedSql.Ibatis;
-using VALRELIO.Org.WebUI;
 
 [GeneratedAttribute]
 [VersionAttribute("1.0.0.0")]

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using VALRELIO.Runtime.Metadata;
-using VALRELIO.Runtime.Metadata.DataModel;
 using VALRELIO.Runtime.NamedSql;
-using VALRELIO.Runtime.NamedSql.Configuration;
 using VALRELIO.Runtime.NamedSql.Ibatis;
 using VALRELIO.Runtime.Core.Loaders;
 

@@ -2,7 +2,6 @@ using VALRELIO.Runtime.Core.Loaders;
 using VALRELIO.MM.Discriminator.Entities;
 using VALRELIO.Runtime.WebUI.Controllers;
 using VALRELIO.Runtime.DataObject.Extensions;
-using VALRELIO.Runtime.Biz.Extensions;
 using VALRELIO.Runtime.Biz.Service;
 using VALRELIO.MM.Discriminator.Services;
 

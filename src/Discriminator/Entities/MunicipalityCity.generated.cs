@@ -1,6 +1,5 @@
 using System;
 using VALRELIO.Runtime.DataObject.Entity;
-using VALRELIO.Runtime.Core.Context;
 using System.Text;
 using System.Runtime.Serialization;
 using VALRELIO.Runtime.Core.Loaders;

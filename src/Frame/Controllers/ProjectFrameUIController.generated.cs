@@ -1,13 +1,9 @@
 using VALRELIO.Runtime.Core.Loaders;
 using VALRELIO.Runtime.WebUI.Controllers;
-using VALRELIO.Runtime.Core.Context;
-using VALRELIO.Runtime.WebUI.Views;
 using VALRELIO.Runtime.WebUI.Direct;
 using VALRELIO.Runtime.Core;
 using VALRELIO.Runtime.Biz.Service;
 using VALRELIO.Runtime.DataObject.Extensions;
-using VALRELIO.MM.Frame.Entities;
-using VALRELIO.MM.Frame.Services;
 
 namespace VALRELIO.MM.Frame.Controllers {
 

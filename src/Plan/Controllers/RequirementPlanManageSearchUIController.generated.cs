@@ -1,7 +1,5 @@
 using VALRELIO.Runtime.Core.Loaders;
 using VALRELIO.MM.Common.Controllers;
-using VALRELIO.Runtime.Core.Context;
-using VALRELIO.Runtime.WebUI.Views;
 using VALRELIO.Runtime.WebUI.Direct;
 using VALRELIO.Runtime.Core;
 using VALRELIO.Runtime.Biz.Service;

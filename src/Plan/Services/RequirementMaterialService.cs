@@ -1,21 +1,11 @@
 using System;
-using VALRELIO.AppFramework.Biz.Log;
 using VALRELIO.Runtime.Biz.Query;
 using VALRELIO.Runtime.Biz.Service;
 using VALRELIO.Runtime.Core;
-using VALRELIO.Runtime.Core.Accesslog;
 using VALRELIO.Runtime.Core.Loaders;
 using VALRELIO.Runtime.DataObject.Entity;
 using VALRELIO.Runtime.DataObject.Enums;
-using VALRELIO.Runtime.DataObject.Exception;
 using VALRELIO.MM.Plan.Entities;
-using VALRELIO.MM.Plan.Entities.MyBatis;
-using VALRELIO.Runtime.Biz.Rule.MyBatis;
-using VALRELIO.Runtime.DataService.Drivers.MyBatis.Crud;
-using VALRELIO.Runtime.DataService.Drivers.Transaction;
-using VALRELIO.Runtime.DataObject.Exception.Runtime;
-using VALRELIO.Runtime.DataService.Drivers;
-using VALRELIO.Runtime.DataService.Drivers.MyBatis;
 using VALRELIO.Runtime.RuleEngine;
 
 namespace VALRELIO.MM.Plan.Services {

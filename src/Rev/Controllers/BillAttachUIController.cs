@@ -5,7 +5,6 @@ using VALRELIO.Runtime.Core.Loaders;
 using VALRELIO.Runtime.Biz.Service;
 using VALRELIO.MM.Plan.Services;
 using VALRELIO.MM.Plan.Entities;
-using VALRELIO.Runtime.WebUI.UIController;
 using VALRELIO.Runtime.WebUI.Controllers;
 using VALRELIO.MM.Common.Controllers;
 

@@ -1,5 +1,4 @@
 using Ext.Net;
-using Ext.Net.MVC;
 
 using VALRELIO.Runtime.Biz.Service;
 using VALRELIO.Runtime.Core.Loaders;

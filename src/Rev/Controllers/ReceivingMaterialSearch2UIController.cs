@@ -1,9 +1,7 @@
 using Ext.Net;
-using Ext.Net.MVC;
 
 using VALRELIO.Runtime.WebUI.Direct;
 using VALRELIO.Runtime.Core.Loaders;
-using VALRELIO.Runtime.DataObject.Data;
 using VALRELIO.Runtime.DataObject.Entity;
 using VALRELIO.Runtime.WebUI.Controllers;
 

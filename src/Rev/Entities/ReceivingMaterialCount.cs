@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using VALRELIO.Runtime.Core.Loaders;
-using VALRELIO.Runtime.DataObject.Data;
 using VALRELIO.Runtime.DataObject.Entity;
 using VALRELIO.Runtime.DataObject.Extensions;
 

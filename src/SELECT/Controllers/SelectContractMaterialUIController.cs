@@ -3,8 +3,6 @@ using VALRELIO.Runtime.Core.Loaders;
 using VALRELIO.Runtime.DataObject.Entity;
 using VALRELIO.Runtime.DataObject.Extensions;
 using ExtNet = Ext.Net;
-using VALRELIO.Runtime.WebUI.Controller;
-using VALRELIO.Runtime.Metadata;
 using VALRELIO.MM.Common.Controllers;
 
 namespace VALRELIO.MM.SELECT.Controllers

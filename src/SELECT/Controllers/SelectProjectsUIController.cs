@@ -5,7 +5,6 @@ namespace VALRELIO.MM.SELECT.Controllers
     using VALRELIO.Runtime.Core.Loaders;
     using VALRELIO.Runtime.Biz;
     using VALRELIO.Runtime.DataService;
-    using VALRELIO.Runtime.Logging;
     using VALRELIO.Runtime.WebUI;
     using VALRELIO.Runtime.WebUI.Controllers;
     using VALRELIO.Runtime.WebUI.Query;

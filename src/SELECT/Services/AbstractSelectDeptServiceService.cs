@@ -6,8 +6,6 @@ namespace VALRELIO.MM.SELECT.Services
     using VALRELIO.Runtime.Biz.Service;
     using VALRELIO.Runtime.Core.Loaders;
     using VALRELIO.Runtime.DataService;
-    using VALRELIO.Runtime.DataService.Query;
-    using VALRELIO.Runtime.Logging;
     
     /// <summary>
 /// 人员选择，展开部门下的人

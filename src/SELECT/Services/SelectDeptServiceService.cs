@@ -12,8 +12,6 @@ namespace VALRELIO.MM.SELECT.Services
     using VALRELIO.Runtime.Core.Loaders;
     using VALRELIO.Runtime.DataObject.Entity;
     using VALRELIO.Runtime.DataService;
-    using VALRELIO.Runtime.DataService.Query;
-    using VALRELIO.Runtime.Logging;
     using VALRELIO.MM.Common.Entities;
     using Ext.Net;
     using VALRELIO.Org.Services;

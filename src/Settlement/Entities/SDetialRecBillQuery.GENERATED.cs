@@ -3,18 +3,13 @@ using System.Text;
 using System.Runtime.Serialization;
 
 using VALRELIO.Runtime;
-using VALRELIO.Runtime.Utils;
-using VALRELIO.Runtime.Configuration;
 using VALRELIO.Runtime.Biz;
 using VALRELIO.Runtime.Biz.Service;
 using VALRELIO.Runtime.Biz.Query;
 using VALRELIO.Runtime.DataObject.Entity;
 using VALRELIO.Runtime.DataObject.Extensions;
 using VALRELIO.Runtime.RuleEngine;
-using VALRELIO.Runtime.RuleEngine.Cache;
-using VALRELIO.Runtime.RuleEngine.ValueList;
 using VALRELIO.Runtime.Core.Loaders;
-using VALRELIO.Runtime.Biz.DataView.Loader;
 
 namespace VALRELIO.MM.Settlement.Entities
 {

@@ -6,7 +6,6 @@ using VALRELIO.Runtime.DataObject.Entity;
 using VALRELIO.Runtime.DataObject.Enums;
 using VALRELIO.Runtime.Core.Loaders;
 using VALRELIO.Runtime.DataObject.Extensions;
-using VALRELIO.Runtime.Utils;
 
 namespace VALRELIO.MM.Settlement.Entities
 {

@@ -1,11 +1,8 @@
 using System;
 using VALRELIO.Runtime;
-using VALRELIO.Runtime.Utils;
-using VALRELIO.Runtime.Configuration;
 using VALRELIO.Runtime.Biz;
 using VALRELIO.Runtime.Biz.Service;
 using VALRELIO.Runtime.Biz.Query;
-using VALRELIO.Runtime.Biz.DataView;
 using VALRELIO.Runtime.DataService;
 using VALRELIO.Runtime.DataObject;
 using VALRELIO.Runtime.DataObject.Entity;

@@ -5,10 +5,8 @@ using VALRELIO.Runtime.Biz.Service;
 using VALRELIO.Runtime.Biz.Query;
 using VALRELIO.MM.Settlement.Entities;
 using VALRELIO.MM.Common.Services;
-using VALRELIO.MM.Common.SQLUtils;
 using VALRELIO.MM.Common.Entities;
 using VALRELIO.MM.Rev.Entities;
-using VALRELIO.MM.Pay.Entities;
 
 ////////////////////以下为[VALRELIO.MM.Settlement.SExtPay]实体的Service类及其抽象类///////////////////////
 

@@ -5,7 +5,6 @@ using VALRELIO.Runtime.Biz.Service;
 using VALRELIO.Runtime.Biz.Query;
 using VALRELIO.MM.Settlement.Entities;
 using VALRELIO.MM.Common.Services;
-using VALRELIO.MM.Common.SQLUtils;
 using VALRELIO.MM.Rev.Entities;
 
 ////////////////////以下为[VALRELIO.MM.Settlement.SrecBills]实体的Service类及其抽象类///////////////////////

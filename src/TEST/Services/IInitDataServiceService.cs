@@ -3,10 +3,6 @@ using System.Web;
 using VALRELIO.Runtime.Core.Loaders;
 using VALRELIO.Runtime.Biz.Query;
 using VALRELIO.Runtime.Biz.Service;
-using VALRELIO.Runtime.Biz.Utils;
-using VALRELIO.Runtime.Biz.Context;
-using VALRELIO.Runtime.Core.Utils;
-using VALRELIO.Runtime.Biz.OpLog;
 
 namespace VALRELIO.MM.TEST.Services
 {

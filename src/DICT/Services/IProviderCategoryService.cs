@@ -1,0 +1,20 @@
+using System;
+using System.Web;
+using VALRELIO.Runtime.Core.Loaders;
+using VALRELIO.Runtime.Biz.Query;
+using VALRELIO.Runtime.Biz.Service;
+using VALRELIO.MM.DICT.Entities;
+
+namespace VALRELIO.MM.DICT.Services
+{
+	/// <summary>
+	/// 供应商类别服务
+	/// </summary>
+    [GeneratedAttribute()]
+	[Version("1.0.0.0")]
+	[Business("VALRELIO.MM.DICT.ProviderCategory")]
+  	public interface IProviderCategoryService : VALRELIO.Runtime.Biz.Service.IBaseEntityService<Int64 ,VALRELIO.MM.DICT.Entities.ProviderCategory> {
+    
+    }//end IProviderCategoryService
+    
+}//end namespace

@@ -1,0 +1,20 @@
+using System;
+using System.Web;
+using VALRELIO.Runtime.Core.Loaders;
+using VALRELIO.Runtime.Biz.Query;
+using VALRELIO.Runtime.Biz.Service;
+using VALRELIO.MM.DICT.Entities;
+
+namespace VALRELIO.MM.DICT.Services
+{
+	/// <summary>
+	/// 供应商类别关系服务
+	/// </summary>
+    [GeneratedAttribute()]
+	[Version("1.0.0.0")]
+	[Business("VALRELIO.MM.DICT.SupplierCatRel")]
+  	public interface ISupplierCatRelService : VALRELIO.Runtime.Biz.Service.IBaseEntityService<Int64 ,VALRELIO.MM.DICT.Entities.SupplierCatRel> {
+    
+    }//end ISupplierCatRelService
+    
+}//end namespace
