@@ -20,7 +20,7 @@ namespace VALRELIO.Runtime.DataService
     /// <summary>
     /// The data source: VALRELIO_DB, else "Data Source=mm.db". The schema files of the platform and
     /// the modules (embedded resources named *Schema.sql) are applied when it is first opened; the
-    /// given SQL's ISNULL and MOD run as functions of the connection.
+    /// given SQL's MOD runs as a function of the connection.
     /// </summary>
     internal static class Database
     {
@@ -50,7 +50,6 @@ namespace VALRELIO.Runtime.DataService
             string connectionString = ConnectionString;
             SqliteConnection connection = new SqliteConnection(connectionString);
             connection.Open();
-            connection.CreateFunction<object, object, object>("ISNULL", (value, other) => value == null || value is DBNull ? other : value);
             connection.CreateFunction<long, long, long>("MOD", (a, b) => a % b);
             lock (created)
             {

@@ -44,6 +44,7 @@ namespace VALRELIO.Runtime.Hosting
         {
             Type page = ServiceFactory.FindType(name, typeof(PageUIController));
             object target;
+            Type entityType = ServiceFactory.FindType(name, typeof(IEntity));
             IEnumerable<MethodInfo> methods;
             if (page != null)
             {
@@ -59,7 +60,8 @@ namespace VALRELIO.Runtime.Hosting
             }
             MethodInfo chosen = methods.FirstOrDefault(m => m.Name == method && m.GetParameters().Length == args.Length);
             if (chosen == null) throw new MissingMethodException(name, method);
-            object[] values = chosen.GetParameters().Select((p, i) => Convert(args[i], p.ParameterType)).ToArray();
+            object[] values = chosen.GetParameters().Select((p, i) => Convert(args[i],
+                entityType != null && p.ParameterType != entityType && p.ParameterType.IsAssignableFrom(entityType) ? entityType : p.ParameterType)).ToArray();
             try
             {
                 return chosen.Invoke(target, values);

@@ -102,7 +102,7 @@ namespace VALRELIO.Runtime.DataService
 
     /// <summary>
     /// Runs given SQL as it is written for the platform's database: SELECT TOP n becomes LIMIT n,
-    /// ISNULL and MOD are functions of the connection, and BIT/BOOLEAN columns come back as bool.
+    /// ISNULL is SQLite's IFNULL, MOD is a function of the connection, and BIT/BOOLEAN columns come back as bool.
     /// </summary>
     public static class GSqlDataAccess
     {
@@ -148,6 +148,7 @@ namespace VALRELIO.Runtime.DataService
 
         private static string ToSqlite(string sql)
         {
+            sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
             Match top = Regex.Match(sql, @"^\s*SELECT\s+TOP\s+(\d+)\s+(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             return top.Success ? "SELECT " + top.Groups[2].Value.TrimEnd().TrimEnd(';') + " LIMIT " + top.Groups[1].Value : sql;
         }

@@ -1,7 +1,5 @@
 using System;
-using System.Web;
 using VALRELIO.Runtime.Core.Loaders;
-using VALRELIO.Runtime.Biz.Query;
 using VALRELIO.Runtime.Biz.Service;
 using VALRELIO.MM.Common.Entities;
 

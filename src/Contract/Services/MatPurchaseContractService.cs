@@ -122,10 +122,6 @@ namespace VALRELIO.MM.Contract.Services
                         item.Amount = item.Price * item.Quantity;
                         newAmount += item.Amount;
                     }
-                    else
-                    {
-                        newAmount -= item.Amount;
-                    }
                 }
 
                 entity.Amount += newAmount;
