@@ -2,6 +2,8 @@
 // registered by. Only the members that the module calls.
 using System;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Tests")]
+
 namespace VALRELIO.Runtime.Core.Loaders
 {
     /// <summary>Kind of metadata a class is registered as; the stand-in registers every kind alike.</summary>
