@@ -104,8 +104,6 @@ namespace VALRELIO.Runtime.DataObject.Entity
         }
 
         public override string ToString() { return GetValue(DefaultLanguage); }
-
-        public static implicit operator MultilingualString(string text) { return new MultilingualString(text); }
     }
 }
 
@@ -119,7 +117,6 @@ namespace VALRELIO.Runtime.DataObject.Enums
 
         protected VALRELIOEnum(string metadataName, string name, string value)
         {
-            MetadataName = metadataName;
             Name = name;
             Value = value;
             lock (items)
@@ -131,11 +128,8 @@ namespace VALRELIO.Runtime.DataObject.Enums
 
         protected VALRELIOEnum(SerializationInfo info, StreamingContext context) { }
 
-        public string MetadataName { get; }
         public string Name { get; }
         public string Value { get; }
-
-        public override string ToString() { return Name; }
 
         /// <summary>The items of a value list in declaration order.</summary>
         protected static ArrayList InnerGetEnumItems(string metadataName)

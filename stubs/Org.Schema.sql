@@ -1,3 +1,4 @@
+-- Stand-in for the VALRELIO Org module's department table.
 -- entity: VALRELIO.Org.Dept
 CREATE TABLE IF NOT EXISTS T_ORG_DEPT (
   F_DEPT_ID INTEGER PRIMARY KEY,

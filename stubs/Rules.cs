@@ -28,7 +28,7 @@ namespace VALRELIO.Runtime.RuleEngine
 
 namespace VALRELIO.Runtime.Biz.Event.Engine
 {
-    public enum EventType { Pre, Post }
+    public enum EventType { Post }
 
     /// <summary>An event as published: its name, action, metadata name, type and arguments.</summary>
     public class EventInfo

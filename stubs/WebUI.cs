@@ -33,7 +33,7 @@ namespace VALRELIO.Runtime.WebUI.Controllers
 
 namespace Ext.Net
 {
-    public enum ParameterMode { Value, Raw }
+    public enum ParameterMode { Value }
 
     /// <summary>A custom attribute of a node, written as a member of its JSON.</summary>
     public class ConfigItem
@@ -55,10 +55,7 @@ namespace Ext.Net
         internal Dictionary<string, object> ToData()
         {
             Dictionary<string, object> data = new Dictionary<string, object> { ["id"] = NodeID, ["text"] = Text, ["leaf"] = Leaf };
-            foreach (ConfigItem item in CustomAttributes)
-            {
-                data[item.Name] = item.Mode == ParameterMode.Raw ? (object)JsonDocument.Parse(item.Value).RootElement : item.Value;
-            }
+            foreach (ConfigItem item in CustomAttributes) data[item.Name] = item.Value;
             if (Nodes.Count > 0) data["children"] = Nodes.Select(n => n.ToData()).ToList();
             return data;
         }
