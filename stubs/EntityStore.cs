@@ -215,12 +215,13 @@ namespace VALRELIO.Runtime.DataService
 
         internal static int Delete(string entityName, object key)
         {
-            TableMap map = Map(entityName);
-            using (SqliteConnection connection = Database.Open())
-            {
-                return Database.Execute(connection, "DELETE FROM " + map.Table + " WHERE " + map.KeyColumn + "=@key",
-                    new[] { new KeyValuePair<string, object>("@key", key) });
-            }
+            using (SqliteConnection connection = Database.Open()) return DeleteRow(connection, Map(entityName), key);
+        }
+
+        private static int DeleteRow(SqliteConnection connection, TableMap map, object key)
+        {
+            return Database.Execute(connection, "DELETE FROM " + map.Table + " WHERE " + map.KeyColumn + "=@key",
+                new[] { new KeyValuePair<string, object>("@key", key) });
         }
 
         internal static int DeleteWhere(string entityName, Filter filter)
@@ -250,8 +251,7 @@ namespace VALRELIO.Runtime.DataService
             if (entity.State == EntityState.Delete)
             {
                 object key = KeyOf(entity);
-                return key == null ? 0 : Database.Execute(connection, "DELETE FROM " + map.Table + " WHERE " + map.KeyColumn + "=@key",
-                    new[] { new KeyValuePair<string, object>("@key", key) });
+                return key == null ? 0 : DeleteRow(connection, map, key);
             }
             if (entity.State == EntityState.New || KeyOf(entity) == null) count = Insert(connection, map, entity);
             else if (entity.State == EntityState.Modified) count = Update(connection, map, entity);

@@ -122,7 +122,6 @@ namespace VALRELIO.Runtime.Hosting
         /// <summary>An entity from JSON whose members are its property names; a number is a key.</summary>
         private static IEntity ReadEntity(Type type, JsonElement element)
         {
-            if (type.IsAbstract) type = ServiceFactory.FindType(ServiceFactory.NameOf(type), typeof(IEntity)) ?? type;
             IEntity entity = (IEntity)Activator.CreateInstance(type);
             TableMap map = null;
             try { map = EntityStore.Map(entity.TypeName); } catch (InvalidOperationException) { }

@@ -54,13 +54,14 @@ namespace VALRELIO.Runtime.Biz.Service
         {
             lock (sync)
             {
+                if (services.TryGetValue(contract, out object known)) return known;
                 List<Type> candidates = types.Values.SelectMany(t => t)
                     .Where(t => t.IsClass && !t.IsAbstract && contract.IsAssignableFrom(t) && typeof(IBusinessService).IsAssignableFrom(t))
                     .ToList();
                 string name = NameOf(contract);
                 Type chosen = candidates.Count == 1 ? candidates[0] : candidates.FirstOrDefault(t => NameOf(t) == name);
                 if (chosen == null) throw new InvalidOperationException("No service is registered for " + contract.FullName);
-                return Instance(chosen);
+                return services[contract] = Instance(chosen);
             }
         }
 
@@ -81,12 +82,6 @@ namespace VALRELIO.Runtime.Biz.Service
                     ? list.FirstOrDefault(t => !t.IsAbstract && !t.IsInterface && baseType.IsAssignableFrom(t))
                     : null;
             }
-        }
-
-        /// <summary>Every registered metadata name and its classes.</summary>
-        internal static IDictionary<string, List<Type>> Registered
-        {
-            get { lock (sync) return types.ToDictionary(p => p.Key, p => p.Value.ToList()); }
         }
 
         /// <summary>A new entity of the metadata name.</summary>
