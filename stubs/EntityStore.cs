@@ -215,21 +215,45 @@ namespace VALRELIO.Runtime.DataService
 
         internal static int Delete(string entityName, object key)
         {
-            using (SqliteConnection connection = Database.Open()) return DeleteRow(connection, Map(entityName), key);
+            using (SqliteConnection connection = Database.Open())
+            using (SqliteTransaction transaction = connection.BeginTransaction())
+            {
+                int count = DeleteRow(connection, Map(entityName), key);
+                transaction.Commit();
+                return count;
+            }
         }
 
         private static int DeleteRow(SqliteConnection connection, TableMap map, object key)
         {
-            return Database.Execute(connection, "DELETE FROM " + map.Table + " WHERE " + map.KeyColumn + "=@key",
-                new[] { new KeyValuePair<string, object>("@key", key) });
+            return DeleteRows(connection, map, " WHERE " + map.KeyColumn + "=@key", new[] { new KeyValuePair<string, object>("@key", key) });
+        }
+
+        /// <summary>Deletes the rows that the clause picks, and the rows of their child lists first.</summary>
+        private static int DeleteRows(SqliteConnection connection, TableMap map, string where, IEnumerable<KeyValuePair<string, object>> parameters)
+        {
+            foreach (PropertyInfo list in map.Type.GetProperties().Where(p => p.PropertyType.IsGenericType
+                && p.PropertyType.GetGenericTypeDefinition() == typeof(IList<>) && typeof(IEntity).IsAssignableFrom(p.PropertyType.GetGenericArguments()[0])))
+            {
+                TableMap child = MapOf(list.PropertyType.GetGenericArguments()[0]);
+                Database.Execute(connection, "DELETE FROM " + child.Table + " WHERE " + child.ColumnOf[BackReference(child, map.Type)]
+                    + " IN (SELECT " + map.KeyColumn + " FROM " + map.Table + where + ")", parameters);
+            }
+            return Database.Execute(connection, "DELETE FROM " + map.Table + where, parameters);
         }
 
         internal static int DeleteWhere(string entityName, Filter filter)
         {
             TableMap map = Map(entityName);
             List<KeyValuePair<string, object>> parameters = new List<KeyValuePair<string, object>>();
-            string sql = "DELETE FROM " + map.Table + (filter == null ? "" : " WHERE " + Where(map, filter, parameters));
-            using (SqliteConnection connection = Database.Open()) return Database.Execute(connection, sql, parameters);
+            string where = filter == null ? "" : " WHERE " + Where(map, filter, parameters);
+            using (SqliteConnection connection = Database.Open())
+            using (SqliteTransaction transaction = connection.BeginTransaction())
+            {
+                int count = DeleteRows(connection, map, where, parameters);
+                transaction.Commit();
+                return count;
+            }
         }
 
         /// <summary>Inserts a new entity or updates a loaded one, then saves its child lists by their state.</summary>

@@ -59,10 +59,10 @@ namespace VALRELIO.MM.Tests
             Assert.Equal("", Call("DICT.SupplierPage", "GetCatIdList", "1"));
             Assert.Equal("ok", Call("DICT.SupplierPage", "SaveCatIdList", "1", "3,8,15"));
             Assert.Equal("3,8,15", Call("DICT.SupplierPage", "GetCatIdList", "1"));
-            Assert.Equal("ok", Call("DICT.SupplierPage", "SaveCatIdList", "1", "2"));
-            Assert.Equal("2", Call("DICT.SupplierPage", "GetCatIdList", "1"));
+            Assert.Equal("ok", Call("DICT.SupplierPage", "SaveCatIdList", "1", "2,,3"));
+            Assert.Equal("2,3", Call("DICT.SupplierPage", "GetCatIdList", "1"));
             Assert.Equal("ok", Call("DICT.SupplierPage", "SaveCatIdList", "7", ""));
-            Assert.Equal("2", Call("DICT.SupplierPage", "GetCatIdList", "1"));
+            Assert.Equal("2,3", Call("DICT.SupplierPage", "GetCatIdList", "1"));
         }
 
         [Fact]

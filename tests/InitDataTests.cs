@@ -43,8 +43,9 @@ namespace VALRELIO.MM.Tests
             Assert.Equal(8L, Scalar("SELECT F_HEAD_DEPT FROM T_VR_PROJECT WHERE F_PROJECT_ID=21"));
             Assert.Equal(System.DBNull.Value, Scalar("SELECT F_HEAD_DEPT FROM T_VR_PROJECT WHERE F_PROJECT_ID=2"));
             Assert.Equal("ok", Call("TEST.InitData", "Insert10Supplier", "1"));
+            Assert.Equal("ok", Call("TEST.InitData", "Insert10Supplier", "1"));
             Assert.Equal(100L, Scalar("SELECT COUNT(1) FROM T_VR_SUPPLIER"));
-            Assert.Equal(500L, Scalar("SELECT COUNT(1) FROM T_VR_SUPPLIER_FILE WHERE F_PROVIDER IS NOT NULL"));
+            Assert.Equal(500L, Scalar("SELECT COUNT(1) FROM T_VR_SUPPLIER_FILE"));
             Assert.Equal("7,8", Scalar("SELECT GROUP_CONCAT(DISTINCT F_DEPT_ID) FROM T_VR_SUPPLIER WHERE F_ID IN (3,4)"));
         }
     }
