@@ -215,13 +215,7 @@ namespace VALRELIO.Runtime.DataService
 
         internal static int Delete(string entityName, object key)
         {
-            using (SqliteConnection connection = Database.Open())
-            using (SqliteTransaction transaction = connection.BeginTransaction())
-            {
-                int count = DeleteRow(connection, Map(entityName), key);
-                transaction.Commit();
-                return count;
-            }
+            return InTransaction(connection => DeleteRow(connection, Map(entityName), key));
         }
 
         private static int DeleteRow(SqliteConnection connection, TableMap map, object key)
@@ -232,10 +226,11 @@ namespace VALRELIO.Runtime.DataService
         /// <summary>Deletes the rows that the clause picks, and the rows of their child lists first.</summary>
         private static int DeleteRows(SqliteConnection connection, TableMap map, string where, IEnumerable<KeyValuePair<string, object>> parameters)
         {
-            foreach (PropertyInfo list in map.Type.GetProperties().Where(p => p.PropertyType.IsGenericType
-                && p.PropertyType.GetGenericTypeDefinition() == typeof(IList<>) && typeof(IEntity).IsAssignableFrom(p.PropertyType.GetGenericArguments()[0])))
+            foreach (Type childType in map.Type.GetProperties().Select(p => p.PropertyType)
+                .Where(t => t.IsGenericType && t.GetGenericTypeDefinition() == typeof(IList<>)).Select(t => t.GetGenericArguments()[0])
+                .Where(t => typeof(IEntity).IsAssignableFrom(t)))
             {
-                TableMap child = MapOf(list.PropertyType.GetGenericArguments()[0]);
+                TableMap child = MapOf(childType);
                 Database.Execute(connection, "DELETE FROM " + child.Table + " WHERE " + child.ColumnOf[BackReference(child, map.Type)]
                     + " IN (SELECT " + map.KeyColumn + " FROM " + map.Table + where + ")", parameters);
             }
@@ -247,22 +242,22 @@ namespace VALRELIO.Runtime.DataService
             TableMap map = Map(entityName);
             List<KeyValuePair<string, object>> parameters = new List<KeyValuePair<string, object>>();
             string where = filter == null ? "" : " WHERE " + Where(map, filter, parameters);
-            using (SqliteConnection connection = Database.Open())
-            using (SqliteTransaction transaction = connection.BeginTransaction())
-            {
-                int count = DeleteRows(connection, map, where, parameters);
-                transaction.Commit();
-                return count;
-            }
+            return InTransaction(connection => DeleteRows(connection, map, where, parameters));
         }
 
         /// <summary>Inserts a new entity or updates a loaded one, then saves its child lists by their state.</summary>
         internal static int Save(BaseEntity entity)
         {
+            return InTransaction(connection => Save(connection, entity));
+        }
+
+        /// <summary>Runs the work on one connection in one transaction and gives its count.</summary>
+        private static int InTransaction(Func<SqliteConnection, int> work)
+        {
             using (SqliteConnection connection = Database.Open())
             using (SqliteTransaction transaction = connection.BeginTransaction())
             {
-                int count = Save(connection, entity);
+                int count = work(connection);
                 transaction.Commit();
                 return count;
             }
