@@ -19,9 +19,8 @@ namespace VALRELIO.MM.Tests
             Assert.Equal(3, pager.Total);
             Assert.Equal("P1,P2,P3", string.Join(",", System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<SBillClmx>(pager.Rows), l => l.Code)));
             pager = (IWebUIPager)Call("Settlement.SBillDetialPage2", "GetEntityListByRecBillIds", "{\"Conditions\":[{\"Property\":\"ID\",\"Value\":\"3\"}]}");
-            SBillClmx none = Assert.Single(System.Linq.Enumerable.Cast<SBillClmx>(pager.Rows));
-            Assert.Equal("No materials here~!", none.Code);
-            Assert.Equal(5m, none.ImportCount);
+            Assert.Equal(0, pager.Total);
+            Assert.Empty(pager.Rows);
         }
 
         [Fact]

@@ -151,9 +151,9 @@ namespace VALRELIO.MM.SELECT.Services
                 return nodeCollection.ToJson();
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return ex.Message;
+                throw;
             }
         }
 
@@ -222,9 +222,9 @@ namespace VALRELIO.MM.SELECT.Services
 
                 return nodeCollection.ToJson();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return ex.Message;
+                throw;
             }
         }
     }

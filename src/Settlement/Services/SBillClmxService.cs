@@ -64,15 +64,6 @@ namespace VALRELIO.MM.Settlement.Services
                     sbillClmxList.Add(clmx);
                 }
             }
-            // With no bills or no items, a single line with count 5 and a message in Code is
-            // returned instead of an empty array, so callers always get at least one element.
-            if (sbillClmxList.Count == 0)
-            {
-                SBillClmx clmx = new SBillClmx();
-                clmx.ImportCount = 5;
-                clmx.Code = "No materials here~!";
-                sbillClmxList.Add(clmx);
-            }
             return sbillClmxList.ToArray();
         }
 
