@@ -13,8 +13,7 @@ namespace VALRELIO.MM.Common.Services {
 			where TEntity : Bill{
 		[Generated]
 		protected  override string Submit (Int64 id) {
-			var entity = this.GetEntity(id) as TEntity;
-			return Submit((TEntity)entity);
+			return Submit(this.GetEntity(id));
 		}
 		
 		/// <summary>
@@ -38,46 +37,46 @@ namespace VALRELIO.MM.Common.Services {
 		}
 		[Generated]
 		protected override void ChangeState (Int64 id, BillState state) {
-			var entity = this.GetEntity(id) as TEntity;
+			var entity = this.GetEntity(id);
 			if(entity!=null){
 				entity.State=state;
-				this.SaveChanges((object)entity as TEntity);
+				this.SaveChanges(entity);
 			}
 		}
 		
 		[Generated]
 		protected override void BeginApprove (Int64 id) {
-			var entity = this.GetEntity(id) as TEntity;
+			var entity = this.GetEntity(id);
 			if(entity!=null){
 				entity.State = BillState.InApproval;
-				this.SaveChanges((object)entity as TEntity);
+				this.SaveChanges(entity);
 			}
 		}
 		
 		[Generated]
 		protected override void EndApprove (Int64 id, Boolean pass) {
-			var entity = this.GetEntity(id) as TEntity;
+			var entity = this.GetEntity(id);
 			if(entity!=null){
 				entity.State = pass ? BillState.Approved : BillState.NotApproved;
-				this.SaveChanges((object)entity as TEntity);
+				this.SaveChanges(entity);
 			}
 		}
 		
 		[Generated]
 		protected override void ApprovePass (Int64 id) {
-			var entity = this.GetEntity(id) as TEntity;
+			var entity = this.GetEntity(id);
 			if(entity!=null){
 				entity.State=BillState.Approved;
-				this.SaveChanges((object)entity as TEntity);	
+				this.SaveChanges(entity);	
 			}
 		}
 		
 		[Generated]
 		protected override void ApproveNotPass (Int64 id) {
-			var entity = this.GetEntity(id) as TEntity;
+			var entity = this.GetEntity(id);
 			if(entity!=null){
 				entity.State = BillState.NotApproved;
-				this.SaveChanges((object)entity as TEntity);	
+				this.SaveChanges(entity);	
 			}
 		}
 		

@@ -93,10 +93,9 @@ namespace VALRELIO.MM.Contract.Services
             // A null or empty code skips the duplicate bill number check.
             if (!string.IsNullOrEmpty(entity.Code))
             {
-                string excludeSql = string.Empty;
                 // Excludes the contract's own row by ID, so saving an existing contract again does
                 // not match its own bill number.
-                excludeSql = " AND F_ID<>" + entity.ID;
+                string excludeSql = " AND F_ID<>" + entity.ID;
                 string entityCode = entity.Code;
                 // The code counts as a duplicate only when the call returns exactly 1.
                 if (BillSqlUtils.ExistsBillNo(tableName, entity.Code, excludeSql, "default") == 1)

@@ -29,8 +29,7 @@ namespace VALRELIO.MM.DICT.Controllers
 		[UIAction]
         protected MaterialCategory CreateEntity(string entityName) 
         {
-			IEntity entity = base.CreateEntity(entityName);
-            return entity as MaterialCategory; 
+            return base.CreateEntity(entityName) as MaterialCategory; 
         }
 
         [UIAction]

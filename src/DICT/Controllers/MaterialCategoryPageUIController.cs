@@ -23,10 +23,8 @@ namespace VALRELIO.MM.DICT.Controllers
         [UIAction]
         public string getMaterialCountByCat(string fullcode)
         {
-            string msg = string.Empty;
             IMaterialCategoryService service = ServiceFactory.GetService<IMaterialCategoryService>();
-            msg = service.getMaterialCountByCat(fullcode);
-            return msg;
+            return service.getMaterialCountByCat(fullcode);
         }
     }
 }

@@ -38,7 +38,6 @@ public class MaterialCategoryService: AbstractMaterialCategoryService {
     /// otherwise. Callers get this text token, not the count.
     /// </summary>
     protected override string getMaterialCountByCat(string fullcode) {
-		string msg = string.Empty;
 		int count = MaterialSQLUtils.getMaterialCountByCat(fullcode);
 		if(count == 0 )
 		{
@@ -75,7 +74,7 @@ public class MaterialService: AbstractMaterialService {
 		if (string.IsNullOrEmpty(IdList))
 			return "ok";
 		
-		int ret = MaterialSQLUtils.UpdateMaterialsStatus(IdList);
+		MaterialSQLUtils.UpdateMaterialsStatus(IdList);
 		return "ok";
 	}
 	catch(Exception ex)
@@ -95,17 +94,17 @@ public class MaterialService: AbstractMaterialService {
 		{
 			// Puts an OR group first so that each Equal filter added below is joined as an
 			// alternative. For "4,9" this deletes rows whose MaterialId is 4 or 9.
-			Criteria criterial = new Criteria();
-			criterial.SetFilter(Filter.Group(GroupFilterType.OR));
+			Criteria criteria = new Criteria();
+			criteria.SetFilter(Filter.Group(GroupFilterType.OR));
 			// Tokens are not trimmed or checked, so "4, 9" compares " 9" as given and empty tokens
 			// from ",," become filters too.
 			foreach (string item in IdList.Split(','))
 			{
-				criterial.SetFilter(Filter.Equal(Material.P_MaterialId, item));
+				criteria.SetFilter(Filter.Equal(Material.P_MaterialId, item));
 			}
 			// Hard delete through the base service. Unlike FakeDeleteMaterials, the rows are
 			// removed instead of having their status changed.
-			base.DeleteEntityByFilter(criterial.Filter);
+			base.DeleteEntityByFilter(criteria.Filter);
 			return "ok";
 		}
 		return "ok";
@@ -246,7 +245,7 @@ public class SupplierService: AbstractSupplierService {
     /// them, for example 3, 8 and 15 give "3,8,15". With no rows the result is an empty string.
     /// </summary>
     protected override string GetCatIdList(int id) {
-	System.Collections.Generic.IList<decimal> rels = VALRELIO.MM.DICT.Utils.SupplierSQLUtils.SelectSupplierRelIDs((decimal)id);
+	System.Collections.Generic.IList<decimal> rels = VALRELIO.MM.DICT.Utils.SupplierSQLUtils.SelectSupplierRelIDs(id);
 	string rel_id_list = string.Empty;
 	foreach (decimal rel_id in rels)
 	{
@@ -331,27 +330,27 @@ using VALRELIO.Runtime.NamedSql.Ibatis;
 internal static class MaterialSQLUtils {
 	[GeneratedAttribute]
 	internal static int UpdateMaterialsStatus(string IdList, string dsName = "default") {
-		ISqlStatementExecutor ex = NamedSqlUtils.GetExecutor(dsName, "VALRELIO.MM.DICT.MaterialSQL.UpdateMaterialsStatus");
+		ISqlStatementExecutor executor = NamedSqlUtils.GetExecutor(dsName, "VALRELIO.MM.DICT.MaterialSQL.UpdateMaterialsStatus");
 		IDictionary<string, object> paramMap = new Dictionary<string, object>();
 		paramMap.Add("IdList", IdList);
-		return ex.Update(paramMap);
+		return executor.Update(paramMap);
 	}
 	
 	
 	[GeneratedAttribute]
 	internal static void SyncMaterialCategory(string dsName = "default") {
-		ISqlStatementExecutor ex = NamedSqlUtils.GetExecutor(dsName, "VALRELIO.MM.DICT.MaterialSQL.SyncMaterialCategory");
-		IDictionary<string, object> paramMap = new Dictionary<string, object>(); ;
-		ex.Insert(paramMap);
+		ISqlStatementExecutor executor = NamedSqlUtils.GetExecutor(dsName, "VALRELIO.MM.DICT.MaterialSQL.SyncMaterialCategory");
+		IDictionary<string, object> paramMap = new Dictionary<string, object>();
+		executor.Insert(paramMap);
 	}
 	
 	
 	[GeneratedAttribute]
 	internal static int getMaterialCountByCat(string fullcode, string dsName = "default") {
-		ISqlStatementExecutor ex = NamedSqlUtils.GetExecutor(dsName, "VALRELIO.MM.DICT.MaterialSQL.getMaterialCountByCat");
+		ISqlStatementExecutor executor = NamedSqlUtils.GetExecutor(dsName, "VALRELIO.MM.DICT.MaterialSQL.getMaterialCountByCat");
 		IDictionary<string, object> paramMap = new Dictionary<string, object>();
 		paramMap.Add("fullcode", fullcode);
-		return ex.QueryForObject<int>(paramMap);
+		return executor.QueryForObject<int>(paramMap);
 	}
 	
 	
@@ -536,8 +535,7 @@ public abstract class AbstractMaterialCategoryService: TreeService<MaterialCateg
     protected AbstractMaterialCategoryService(string entityName) : base(entityName) {}
 	[GeneratedAttribute]
 	string IMaterialCategoryService.getMaterialCountByCat(string fullcode) {
-		string _result = getMaterialCountByCat(fullcode);
-		return _result;
+		return getMaterialCountByCat(fullcode);
 	}
 }
 
@@ -567,18 +565,15 @@ public abstract class AbstractMaterialService: BaseEntityService<long, Material>
 	/// </summary>
 	[GeneratedAttribute]
 	string IMaterialService.FakeDeleteMaterials(string IdList) {
-		string _result = FakeDeleteMaterials(IdList);
-		return _result;
+		return FakeDeleteMaterials(IdList);
 	}
 	[GeneratedAttribute]
 	string IMaterialService.DeleteMaterials(string IdList) {
-		string _result = DeleteMaterials(IdList);
-		return _result;
+		return DeleteMaterials(IdList);
 	}
 	[GeneratedAttribute]
 	string IMaterialService.GetMaterialCode(int saveFlag) {
-		string _result = GetMaterialCode(saveFlag);
-		return _result;
+		return GetMaterialCode(saveFlag);
 	}
 }
 
@@ -677,18 +672,15 @@ public abstract class AbstractSupplierService: BaseEntityService<long, Supplier>
     protected AbstractSupplierService(string entityName) : base(entityName) {}
 	[GeneratedAttribute]
 	string ISupplierService.GetSupplierCode(int saveFlag) {
-		string _result = GetSupplierCode(saveFlag);
-		return _result;
+		return GetSupplierCode(saveFlag);
 	}
 	[GeneratedAttribute]
 	string ISupplierService.GetCatIdList(int id) {
-		string _result = GetCatIdList(id);
-		return _result;
+		return GetCatIdList(id);
 	}
 	[GeneratedAttribute]
 	string ISupplierService.SaveCatIdList(int id, string IdList) {
-		string _result = SaveCatIdList(id, IdList);
-		return _result;
+		return SaveCatIdList(id, IdList);
 	}
 }
 

@@ -29,7 +29,7 @@ namespace VALRELIO.MM.Rev.Services
             // Stays "ok" when the entity is not a ReceivingBill, and no submit happens then.
             string str = "ok";
             // Any other return value is a message for the user, not an exception.
-            Bill entity = this.GetEntity((KeyCriteria<long>) id);
+            Bill entity = this.GetEntity(id);
             if (entity is ReceivingBill)
             {
                 ReceivingBill receivingBill = entity as ReceivingBill;

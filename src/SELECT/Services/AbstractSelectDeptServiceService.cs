@@ -32,8 +32,7 @@ public abstract class AbstractSelectDeptServiceService: VALRELIOService, ISelect
     [GeneratedAttribute()]
     string VALRELIO.MM.SELECT.Services.ISelectDeptServiceService.LoadChildDepts(string parentDeptid, int ReturnFullID)
     {
-        string _result = this.LoadChildDepts(parentDeptid, ReturnFullID);
-        return _result;
+        return this.LoadChildDepts(parentDeptid, ReturnFullID);
     }
     
     

@@ -32,8 +32,7 @@ namespace VALRELIO.MM.Settlement.Controllers
             var service = ServiceFactory.GetService<VALRELIO.MM.Settlement.Services.ISBillClmxService>();
             var data = service.GetEntityListByRecBillIds(criteria);
             // Example: 37 matching lines give a pager with those 37 rows and a total of 37.
-            IWebUIPager pager = new VALRELIO.Runtime.UI.ExtJS.ExtJsPager(data, data.Length);
-            return pager;
+            return new VALRELIO.Runtime.UI.ExtJS.ExtJsPager(data, data.Length);
 
         }
     }

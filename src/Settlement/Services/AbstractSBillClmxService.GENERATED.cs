@@ -44,8 +44,7 @@ namespace VALRELIO.MM.Settlement.Services
 		{
 			// The explicit interface member forwards to the protected abstract method, so callers
 			// through ISBillClmxService reach the override in SBillClmxService.
-			var result = this.GetEntityListByRecBillIds(criteria);
-			return result;
+			return this.GetEntityListByRecBillIds(criteria);
 		}
 
         /// <summary>

@@ -57,50 +57,43 @@ namespace VALRELIO.MM.TEST.Services
 		[Generated]
 		string IInitDataServiceService.Insert100Project(int iDeleteOldData)
 		{
-			string result = Insert100Project(iDeleteOldData);
-			return result;
+			return Insert100Project(iDeleteOldData);
 		}
 
 		[Generated]
 		string IInitDataServiceService.Insert100Materials(int iDeleteOldData)
 		{
-			string result = Insert100Materials(iDeleteOldData);
-			return result;
+			return Insert100Materials(iDeleteOldData);
 		}
 
 		[Generated]
 		string IInitDataServiceService.Insert10Region(int iDeleteOldData)
 		{
-			string result = Insert10Region(iDeleteOldData);
-			return result;
+			return Insert10Region(iDeleteOldData);
 		}
 
 		[Generated]
 		string IInitDataServiceService.Insert10SupplierCat(int iDeleteOldData)
 		{
-			string result = Insert10SupplierCat(iDeleteOldData);
-			return result;
+			return Insert10SupplierCat(iDeleteOldData);
 		}
 
 		[Generated]
 		string IInitDataServiceService.Insert10Supplier(int iDeleteOldData)
 		{
-			string result = Insert10Supplier(iDeleteOldData);
-			return result;
+			return Insert10Supplier(iDeleteOldData);
 		}
 
 		[Generated]
 		string IInitDataServiceService.InsertMaterialCat(int iDeleteOldData)
 		{
-			string result = InsertMaterialCat(iDeleteOldData);
-			return result;
+			return InsertMaterialCat(iDeleteOldData);
 		}
 
 		[Generated]
 		string IInitDataServiceService.getCurrentTime(long id, string Arg)
 		{
-			string result = getCurrentTime(id, Arg);
-			return result;
+			return getCurrentTime(id, Arg);
 		}
 		#endregion
 	}
@@ -303,7 +296,7 @@ namespace VALRELIO.MM.TEST.Services
 					IList<ProviderCategory> oldCategories = service.GetEntityList((Criteria)null);
 					foreach (ProviderCategory oldCategory in oldCategories)
 					{
-						service.DeleteEntity((KeyCriteria<long>)oldCategory.CatId);
+						service.DeleteEntity(oldCategory.CatId);
 					}
 				}
 
