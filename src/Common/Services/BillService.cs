@@ -20,14 +20,14 @@ namespace VALRELIO.MM.Common.Services {
 		/// Returns "ok" on success or when the bill is missing. On failure it returns the inner
 		/// exception's message, or the outer one if there is none, and does not rethrow.
 		/// </summary>
-		private string Submit(TEntity t) {
+		private string Submit(TEntity bill) {
 			var result ="ok";
 			try{
-				if(t!=null){
+				if(bill!=null){
 					// The state is set before saving. If the save fails, the in-memory entity
 					// keeps Submitted.
-					t.State = BillState.Submitted;
-					this.SaveChanges(t);
+					bill.State = BillState.Submitted;
+					this.SaveChanges(bill);
 				}
 			}
 			catch(Exception error){

@@ -27,7 +27,7 @@ namespace VALRELIO.MM.Rev.Services
         protected override string Submit(long id)
         {
             // Stays "ok" when the entity is not a ReceivingBill, and no submit happens then.
-            string str = "ok";
+            string result = "ok";
             // Any other return value is a message for the user, not an exception.
             Bill entity = this.GetEntity(id);
             if (entity is ReceivingBill)
@@ -42,16 +42,16 @@ namespace VALRELIO.MM.Rev.Services
                     {
                         // One line above zero is enough. For example, quantities of 0, 0 and 5
                         // pass, while 0 and 0 are rejected.
-                        bool flag = receivingBill.StuffList.Any<StuffList>(stuffList => stuffList.ImportCount > 0M);
-                        str = flag ? base.Submit(id) : "材料明细交货量都为0，不能提交！";
+                        bool hasImportedLine = receivingBill.StuffList.Any(stuffList => stuffList.ImportCount > 0M);
+                        result = hasImportedLine ? base.Submit(id) : "材料明细交货量都为0，不能提交！";
                     }
                     else
-                        str = "单据没有检验材料，不能提交";
+                        result = "单据没有检验材料，不能提交";
                 }
                 else
-                    str = "单据状态不是新建状态或修改状态，不能提交！";
+                    result = "单据状态不是新建状态或修改状态，不能提交！";
             }
-            return str;
+            return result;
         }
 	}
 }

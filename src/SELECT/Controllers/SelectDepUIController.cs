@@ -29,11 +29,11 @@ namespace VALRELIO.MM.SELECT.Controllers
         [UIAction()]
         public DTO getProjectNo(int iDeptID)
         {
-            DTO dt = new DTO();
-            dt.Id = 1;
+            DTO dto = new DTO();
+            dto.Id = 1;
             // Example: iDeptID 12 at noon on day 40000 gives "[DEPTID]:12_40000.5".
-            dt.Result = "[DEPTID]:" + iDeptID + "_" + DateTime.Now.ToOADate();
-            return dt;
+            dto.Result = "[DEPTID]:" + iDeptID + "_" + DateTime.Now.ToOADate();
+            return dto;
         }
     }
 }

@@ -29,8 +29,8 @@ namespace VALRELIO.MM.SELECT.Controllers
         public string loadChildDepts(string parentDeptid)
         {
             
-            ISelectDeptServiceService dept=ServiceFactory.GetService<ISelectDeptServiceService>();
-            return dept.LoadChildDepts(parentDeptid, 0);
+            ISelectDeptServiceService service = ServiceFactory.GetService<ISelectDeptServiceService>();
+            return service.LoadChildDepts(parentDeptid, 0);
         }
     }
 }

@@ -39,8 +39,8 @@ namespace VALRELIO.MM.SELECT.Controllers
         public string LoadChildDepts2(string parentDeptid, int iReturnDeptId)
         {
 
-            ISelectDeptServiceService dept = ServiceFactory.GetService<ISelectDeptServiceService>();
-            return dept.LoadChildDepts(parentDeptid, iReturnDeptId);
+            ISelectDeptServiceService service = ServiceFactory.GetService<ISelectDeptServiceService>();
+            return service.LoadChildDepts(parentDeptid, iReturnDeptId);
         }
     }
 }

@@ -65,7 +65,7 @@ namespace VALRELIO.MM.SELECT.Services
         /// DataRow version of CreateDeptNode, used by the SQL loader; its column names must match
         /// the SELECT in LoadChildDepts.
         /// </summary>
-        private TreeNode CreateDeptNode(DataRow d, int ReturnFullID)
+        private TreeNode CreateDeptNode(DataRow row, int ReturnFullID)
         {
             TreeNode node = null;
 
@@ -74,7 +74,7 @@ namespace VALRELIO.MM.SELECT.Services
 
             // F_IS_LEAF is compared as text, so only a value that prints as "true" in any case
             // makes a leaf; null, "1" or other values give a non-leaf node.
-            if (d["F_IS_LEAF"].ToString().ToLower() == "true")
+            if (row["F_IS_LEAF"].ToString().ToLower() == "true")
             {
                 node.Leaf = true;
             }
@@ -83,14 +83,14 @@ namespace VALRELIO.MM.SELECT.Services
                 node.Leaf = false;
             }
 
-            node.NodeID = d["F_DEPT_ID"].ToString();
-            node.Text = d["F_NAME"].ToString();
+            node.NodeID = row["F_DEPT_ID"].ToString();
+            node.Text = row["F_NAME"].ToString();
 
             // A DBNull index code or full id becomes an empty string through ToString.
-            string sFullCode = d["F_INDEX_CODE"].ToString();
+            string sFullCode = row["F_INDEX_CODE"].ToString();
             if (ReturnFullID == 1)
             {
-                sFullCode = d["F_FULL_DEPT_ID"].ToString();
+                sFullCode = row["F_FULL_DEPT_ID"].ToString();
             }
 
             node.CustomAttributes.Add(new ConfigItem("fullcode", sFullCode , ParameterMode.Value));
@@ -189,27 +189,27 @@ namespace VALRELIO.MM.SELECT.Services
 
                 // ISNULL maps a NULL parent to -1, so parentId -1 selects both NULL-parent rows
                 // and rows stored with -1.
-                string sallLayers = @"SELECT F_DEPT_ID,F_PARENT_NODE_ID,F_PARENT_DEPT_ID,F_NAME,F_INDEX_CODE,F_FULL_DEPT_ID,F_IS_LEAF  FROM T_ORG_DEPT WHERE ISNULL(F_PARENT_NODE_ID,-1)="+parentId;
+                string sql = @"SELECT F_DEPT_ID,F_PARENT_NODE_ID,F_PARENT_DEPT_ID,F_NAME,F_INDEX_CODE,F_FULL_DEPT_ID,F_IS_LEAF  FROM T_ORG_DEPT WHERE ISNULL(F_PARENT_NODE_ID,-1)="+parentId;
 
-                DataSet ds = GSqlDataAccess.SelectDataSet("default", sallLayers);
+                DataSet ds = GSqlDataAccess.SelectDataSet("default", sql);
 
 
                 // Since every row shares one parent, the lookup nests a row only if its parent is
                 // among the returned rows; in practice all rows become roots.
                 Dictionary<string, TreeNode> nodes = new Dictionary<string, TreeNode>(ds.Tables[0].Rows.Count);
 
-                foreach (DataRow d in ds.Tables[0].Rows)
+                foreach (DataRow row in ds.Tables[0].Rows)
                 {
                     //先创建部门节点
                     TreeNode deptNode;
 
-                    deptNode = this.CreateDeptNode(d, ReturnFullID);
+                    deptNode = this.CreateDeptNode(row, ReturnFullID);
 
                     // The parent id is read as text so it matches the keys, which are department
                     // ids as text.
-                    if (nodes.ContainsKey(d["F_PARENT_NODE_ID"].ToString()))
+                    if (nodes.ContainsKey(row["F_PARENT_NODE_ID"].ToString()))
                     {
-                        TreeNode pnode = nodes[d["F_PARENT_NODE_ID"].ToString()];
+                        TreeNode pnode = nodes[row["F_PARENT_NODE_ID"].ToString()];
                         pnode.Nodes.Add(deptNode);
                     }
                     else
